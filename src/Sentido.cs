@@ -1,0 +1,8 @@
+namespace AccessUtils
+{
+    internal enum Sentido
+    {
+        OriginalFinal,
+        FinalOriginal
+    }
+}
