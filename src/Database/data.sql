@@ -1,0 +1,1 @@
+INSERT INTO DBVersion (version, app) VALUES (N'1.0', N'access')
