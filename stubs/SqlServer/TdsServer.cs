@@ -123,6 +123,11 @@ namespace SqlServer
             _out = new BinaryWriter(_reply, Encoding.Unicode);
         }
 
+        internal TdsServer Server
+        {
+            get { return _server; }
+        }
+
         public void Run()
         {
             try
@@ -144,8 +149,9 @@ namespace SqlServer
                         Request(message, true);
                 }
             }
-            catch (IOException)
+            catch (Exception)
             {
+                // The client went away or sent what the stand-in cannot read: end this session only.
             }
             finally
             {
@@ -377,11 +383,6 @@ namespace SqlServer
             foreach (KeyValuePair<string, object> parameter in parameters)
                 command.Parameters.AddWithValue(parameter.Key, parameter.Value);
             return command;
-        }
-
-        internal TdsServer Server
-        {
-            get { return _server; }
         }
 
         // COLMETADATA, a ROW per row and DONE: integer columns as int, the rest as nvarchar(max).
