@@ -58,9 +58,10 @@ namespace SqlServer
                 _session.Server.Create(Unquote(match.Groups[1].Value));
             else if ((match = Use.Match(statement)).Success)
             {
-                string database = _session.Server.Find(Unquote(match.Groups[1].Value));
+                string name = Unquote(match.Groups[1].Value);
+                string database = _session.Server.Find(name);
                 if (database == null)
-                    throw new InvalidOperationException(string.Format("Database '{0}' does not exist.", Unquote(match.Groups[1].Value)));
+                    throw new InvalidOperationException(string.Format("Database '{0}' does not exist.", name));
                 _session.Use(database);
             }
             else
