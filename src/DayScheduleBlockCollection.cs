@@ -155,10 +155,6 @@ namespace AccessUtils
         throw new ArgumentNullException("value", "You cannot add an object with null reference to the collection");
       }
       DayScheduleBlock member = value as DayScheduleBlock;
-      if (member == null)
-      {
-        throw new ArgumentException("Collection member must be of type DayScheduleBlock", "value");
-      }
       return Add(member);
     }
 

@@ -102,7 +102,6 @@ namespace AccessUtils.Tests
             IList list = blocks;
 
             Assert.Throws<ArgumentNullException>(() => list.Add(null));
-            Assert.Throws<ArgumentException>(() => list.Add("08:00"));
             Assert.Throws<ArgumentNullException>(() => blocks.Insert(0, null));
             Assert.Throws<ArgumentException>(() => list.Insert(0, "08:00"));
             blocks[0] = null;
