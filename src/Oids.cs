@@ -2239,7 +2239,7 @@ namespace AccessUtils
 
         public const string oidArticles = "f5de61d6-22e5-48db-b9d1-31d7703fec26";
 
-        public const string oidGroupVisitors = "f5de61d6-22e5-48db-b9d1-31d7703fec26";
+        public const string oidGroupVisitors = "7b36b502-6513-4e63-ad02-1b4468fc7667";
 
         /// <summary>
         /// Visitor group, day schedule, week schedule, client schedule and send-to-devices keys,

@@ -11,6 +11,7 @@ namespace AccessUtils.Tests
         {
             Assert.Equal(Guid.Empty, Guid.Parse(Oids.Default));
             Assert.NotEqual(Guid.Parse(Oids.oidDepartment), Guid.Parse(Oids.oidCostCenter));
+            Assert.NotEqual(Guid.Parse(Oids.oidArticles), Guid.Parse(Oids.oidGroupVisitors));
 
             LineCrossingEvent crossing = new LineCrossingEvent { Reference = "REF-1", LineNum = 1 };
             crossing.LineRuleDataList.Add(new LineRuleData { LineID = 1, ObjectIn = 2 });
