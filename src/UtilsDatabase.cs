@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Text;
 using log4net;
 using Microsoft.ApplicationBlocks.Data;
@@ -104,7 +105,7 @@ namespace AccessUtils
                 string[] commands = strSQL.Split(new string[] { " GO " }, StringSplitOptions.RemoveEmptyEntries);
                 for(int i = 0; i < commands.Length; i++)
                 {
-                    if (commands[i] != string.Empty && commands[i] != "\r\n" && !commands[i].StartsWith("--"))
+                    if (commands[i] != string.Empty && commands[i] != "\r\n" && commands[i].Split('\n').Any(line => line.Trim() != string.Empty && !line.Trim().StartsWith("--")))
                     {
                         try
                         {

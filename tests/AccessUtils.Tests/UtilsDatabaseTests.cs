@@ -117,6 +117,9 @@ namespace AccessUtils.Tests
 
             Assert.Equal(1, UtilsDatabase.RunScripts(connection, 3, folder, "PT", "Cloud"));
             Assert.Equal(2, UtilsDatabase.GetCloudClients(connection));
+            folder = Script("update.sql", "-- a third account\r\nINSERT INTO Accounts (id, name) VALUES (3, N'Leste')");
+            Assert.Equal(1, UtilsDatabase.RunScripts(connection, 3, folder, "PT", "Cloud"));
+            Assert.Equal(3, UtilsDatabase.GetCloudClients(connection));
             Assert.Equal(-1, UtilsDatabase.GetCloudClients(NewDatabase("NoTables")));
         }
 
