@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace AccessUtils.Classes
@@ -35,7 +36,7 @@ namespace AccessUtils.Classes
             // Remove expired entries without blocking
             foreach (var kvp in _map.Where(kvp => isExpired(kvp.Value)))
             {
-                _map.TryRemove(kvp.Key, out _);
+                ((ICollection<KeyValuePair<string, TerminalInfo>>)_map).Remove(kvp);
             }
         }
     }
