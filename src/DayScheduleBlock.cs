@@ -441,7 +441,7 @@ namespace AccessUtils
       }
       catch (Exception)
       {
-        sb = GetWeekDay(day, blockNumber, false);
+        sb = GetWeekDay(day, blockNumber, holiday);
         sb.Append("0000");
         sb.Append("0000");
       }
