@@ -184,7 +184,7 @@ namespace AccessUtils
                 {
                     _dataSet = SqlHelper.ExecuteDataset(conn, CommandType.Text, sql);
                 }
-                if (_dataSet != null && _dataSet.Tables.Count > 0 && _dataSet.Tables[0].Rows.Count > 0)
+                if (_dataSet != null && _dataSet.Tables.Count > 0)
                 {
                     return _dataSet.Tables[0].Rows.Count;
                 }
