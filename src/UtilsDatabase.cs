@@ -109,9 +109,9 @@ namespace AccessUtils
                     {
                         try
                         {
-                            using (var conn1 = new SqlConnection(connectionString))
+                            using (var conn = new SqlConnection(connectionString))
                             {
-                                SqlHelper.ExecuteScalar(conn1, CommandType.Text, commands[i]);
+                                SqlHelper.ExecuteScalar(conn, CommandType.Text, commands[i]);
                             }
                         }
                         catch (Exception exc) {
@@ -156,12 +156,12 @@ namespace AccessUtils
         public static string GetDatabaseVersion(string connectionString)
         {
             string sql = "SELECT * FROM DBVersion WHERE app = 'access' ";
-            DataSet _dataSet = null;
+            DataSet dataSet = null;
             try
             {
                 using (SqlConnection conn = new SqlConnection(connectionString))
                 {
-                    _dataSet = SqlHelper.ExecuteDataset(conn, CommandType.Text, sql);
+                    dataSet = SqlHelper.ExecuteDataset(conn, CommandType.Text, sql);
                 }
             }
             catch (Exception exc)
@@ -169,8 +169,8 @@ namespace AccessUtils
                 Log.Debug("GetFromDB: " + sql);
                 Log.Error("GetFromDB: " + exc.Message, exc);
             }
-            if (_dataSet != null && _dataSet.Tables.Count > 0 && _dataSet.Tables[0].Rows.Count > 0)
-                return _dataSet.Tables[0].Rows[0][0].ToString();
+            if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+                return dataSet.Tables[0].Rows[0][0].ToString();
             else
                 return "";
         }
@@ -179,14 +179,14 @@ namespace AccessUtils
             string sql = "SELECT * FROM Accounts";
             try
             {
-                DataSet _dataSet = null;
+                DataSet dataSet = null;
                 using (SqlConnection conn = new SqlConnection(connectionString))
                 {
-                    _dataSet = SqlHelper.ExecuteDataset(conn, CommandType.Text, sql);
+                    dataSet = SqlHelper.ExecuteDataset(conn, CommandType.Text, sql);
                 }
-                if (_dataSet != null && _dataSet.Tables.Count > 0)
+                if (dataSet != null && dataSet.Tables.Count > 0)
                 {
-                    return _dataSet.Tables[0].Rows.Count;
+                    return dataSet.Tables[0].Rows.Count;
                 }
             }
             catch (Exception exc)
