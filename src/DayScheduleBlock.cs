@@ -331,23 +331,23 @@ namespace AccessUtils
           }
           else
           {
-            sb.Append(GetStringHourInHex(new DateTime(1, 1, 1, 0, 0, 0)));
+            sb.Append(GetStringHourInHex(DateTime.MinValue));
             sb.Append(" ");
-            sb.Append(GetStringHourInHex(new DateTime(1, 1, 1, 0, 0, 0)));
+            sb.Append(GetStringHourInHex(DateTime.MinValue));
           }
         }
         else
         {
-          sb.Append(GetStringHourInHex(new DateTime(1, 1, 1, 0, 0, 0)));
+          sb.Append(GetStringHourInHex(DateTime.MinValue));
           sb.Append(" ");
-          sb.Append(GetStringHourInHex(new DateTime(1, 1, 1, 0, 0, 0)));
+          sb.Append(GetStringHourInHex(DateTime.MinValue));
         }
       }
       catch (Exception)
       {
-        sb.Append(GetStringHourInHex(new DateTime(1, 1, 1, 0, 0, 0)));
+        sb.Append(GetStringHourInHex(DateTime.MinValue));
         sb.Append(" ");
-        sb.Append(GetStringHourInHex(new DateTime(1, 1, 1, 0, 0, 0)));
+        sb.Append(GetStringHourInHex(DateTime.MinValue));
       }
       return sb;
     }
